@@ -1,0 +1,1 @@
+<%@ Application Inherits="DropDownListDemo.MvcApplication" Language="C#" %>
